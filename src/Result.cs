@@ -124,7 +124,7 @@ namespace ExpSuite {
                     //ist es im Feld?
                     if (LNrFound > 0)
                     {
-                        for (j = 0; j <= Information.UBound(Item, 1); j++)
+                        for (j = 0; j <= LNrFound - 1; j++)
                         {
                             var itemI = j;
                             // A category needs all four keys to match. The doubles are compared
