@@ -11,12 +11,18 @@ namespace ExpSuite
 {
     public class JobTests
     {
-        //writes an item list file, loads it as the program does and opens the main window
-        private static frmFitt4Fun Open(params string[] szItems)
+        //writes an item list file with the usual captions
+        private static string WriteList(params string[] szItems)
         {
             string szFile = Path.GetTempFileName();
             File.WriteAllLines(szFile, new[] { "ITEM,PULSE NR,PULSE PERIOD,ITD,ITD TYPE,RESPONSE,CORRECT" }.Concat(szItems));
-            FWintern.LoadItemList(szFile);
+            return szFile;
+        }
+
+        //writes an item list file, loads it as the program does and opens the main window
+        private static frmFitt4Fun Open(params string[] szItems)
+        {
+            FWintern.LoadItemList(WriteList(szItems));
             frmFitt4Fun frm = new frmFitt4Fun();
             frm.Show();
             return frm;
@@ -64,8 +70,7 @@ namespace ExpSuite
         public void OpenItemList_KeepsEmptyFieldsAndReplacesTheOldList()
         {
             frmFitt4Fun frm = Open("3,4,2.5,0.1,WAV,1,1");
-            string szFile = Path.GetTempFileName();
-            File.WriteAllLines(szFile, new[] { "ITEM,PULSE NR,PULSE PERIOD,ITD,ITD TYPE,RESPONSE,CORRECT", "1,4,2.5,0.1,WAV,0,1", "", "2,8,1.25,0.2,ENV,,0" });
+            string szFile = WriteList("1,4,2.5,0.1,WAV,0,1", "", "2,8,1.25,0.2,ENV,,0");
             Answer("owner", (dlg, value) =>
             {
                 FieldInfo[] fld = new[] { "fileNameComboBox", "openSaveButton" }.Select(szName => typeof(FileDialog).GetField(szName, BindingFlags.NonPublic | BindingFlags.Instance)).ToArray();
