@@ -58,10 +58,7 @@ namespace ExpSuite {
                     // enter the denominator.
                     if ((lResp > -1) & (lResp < 3))
                     {
-                        {
-                            ref var withBlock = ref lResponse;
-                            withBlock[lResp] = withBlock[lResp] + 1;
-                        }
+                        lResponse[lResp] = lResponse[lResp] + 1;
                         lNrOfResponses = lNrOfResponses + 1;
                     }
 
@@ -126,10 +123,9 @@ namespace ExpSuite {
                     {
                         for (j = 0; j <= LNrFound - 1; j++)
                         {
-                            var itemI = j;
                             // A category needs all four keys to match. The doubles are compared
                             // exactly, and the type comparison is binary, so it is case-sensitive.
-                            if ((Item[itemI].lPulseNr == CurItem.lPulseNr) && (Item[itemI].sITD == CurItem.sITD) && (Item[itemI].sPP == CurItem.sPP) && (Operators.CompareString(Item[itemI].szType, CurItem.szType, false) == 0))
+                            if ((Item[j].lPulseNr == CurItem.lPulseNr) && (Item[j].sITD == CurItem.sITD) && (Item[j].sPP == CurItem.sPP) && (Operators.CompareString(Item[j].szType, CurItem.szType, false) == 0))
                             {
                                 Found = 1;
                             }
@@ -149,28 +145,22 @@ namespace ExpSuite {
                     {
                         //only initialise and increase the LNrFound if the
                         //new content is not already found
-                        {
-                            ref var withBlock1 = ref Item[LNrFound];
-                            withBlock1.lPulseNr = CurItem.lPulseNr;
-                            withBlock1.sITD = CurItem.sITD;
-                            withBlock1.sPP = CurItem.sPP;
-                            withBlock1.szType = CurItem.szType;
-                            withBlock1.lCorrect = CurItem.lCorrect;
-                            //number of date of this kind
-                            withBlock1.lNr = 1;
-                        }
+                        Item[LNrFound].lPulseNr = CurItem.lPulseNr;
+                        Item[LNrFound].sITD = CurItem.sITD;
+                        Item[LNrFound].sPP = CurItem.sPP;
+                        Item[LNrFound].szType = CurItem.szType;
+                        Item[LNrFound].lCorrect = CurItem.lCorrect;
+                        //number of date of this kind
+                        Item[LNrFound].lNr = 1;
                         //we add a new pulse category
                         LNrFound = LNrFound + 1;
                     }
                     else
                     {
-                        {
-                            ref var withBlock2 = ref Item[j];
-                            //sum so far
-                            withBlock2.lCorrect = withBlock2.lCorrect + CurItem.lCorrect;
-                            //increase number
-                            withBlock2.lNr = withBlock2.lNr + 1;
-                        }
+                        //sum so far
+                        Item[j].lCorrect = Item[j].lCorrect + CurItem.lCorrect;
+                        //increase number
+                        Item[j].lNr = Item[j].lNr + 1;
                     }
                 }
             }
@@ -179,7 +169,6 @@ namespace ExpSuite {
             if ((LNrFound == 0))
             {
                 Interaction.MsgBox("There is no item with a valid 'Correct' entry.", MsgBoxStyle.Critical);
-                frmRes = null;
             }
             else
             {
@@ -211,7 +200,6 @@ namespace ExpSuite {
                     // does not depend on the locale.
                     list[i, 7] = Strings.Replace(Support.Format((float)(Item[i].lCorrect / (float)Item[i].lNr * 100), "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
                 }
-                list = null;
                 frmRes.Text = "Percentage Correct";
                 frmRes.PostFix = "correct";
                 frmRes.Show();
