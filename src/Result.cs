@@ -74,7 +74,7 @@ namespace ExpSuite {
                 // All three percentages share the count of valid responses as their denominator.
                 // For example, 3, 5 and 2 responses give 30.0%, 50.0% and 20.0%. A comma from the
                 // locale is replaced by a dot.
-                Interaction.MsgBox("Left/First:   \t" + Proc.TStr(lResponse[0]) + " items\t" + Strings.Replace(Support.Format((double)lResponse[0] / (double)lNrOfResponses * 100, "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "%" + "\r\nRight/Second:\t" + Proc.TStr(lResponse[1]) + " items\t" + Strings.Replace(Support.Format((double)lResponse[1] / (double)lNrOfResponses * 100, "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "%" + "\r\nThird:       \t" + Proc.TStr(lResponse[2]) + " items\t" + Strings.Replace(Support.Format((double)lResponse[2] / (double)lNrOfResponses * 100, "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "%", MsgBoxStyle.OkOnly, "Distribution of Responses");
+                Interaction.MsgBox("Left/First:   \t" + Proc.TStr(lResponse[0]) + " items\t" + Strings.Replace(Support.Format((double)lResponse[0] / lNrOfResponses * 100, "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "%" + "\r\nRight/Second:\t" + Proc.TStr(lResponse[1]) + " items\t" + Strings.Replace(Support.Format((double)lResponse[1] / lNrOfResponses * 100, "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "%" + "\r\nThird:       \t" + Proc.TStr(lResponse[2]) + " items\t" + Strings.Replace(Support.Format((double)lResponse[2] / lNrOfResponses * 100, "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary) + "%", MsgBoxStyle.OkOnly, "Distribution of Responses");
             }
         }
 
@@ -98,7 +98,7 @@ namespace ExpSuite {
             LNrFound = 0;
             // The array is sized for the worst case, where every item forms its own category. It
             // is shrunk to LNrFound later.
-            Item = new Item[FWintern.ItemList.ItemCount - 1 + 1];
+            Item = new Item[FWintern.ItemList.ItemCount];
 
 
             for (i = 0; i <= (FWintern.ItemList.ItemCount - 1); i++)
@@ -174,7 +174,7 @@ namespace ExpSuite {
             {
                 // The array is trimmed to the categories actually found, so its upper bound equals
                 // LNrFound - 1.
-                Item = (Item[])Utils.CopyArray((Array)Item, new Item[LNrFound - 1 + 1]);
+                Item = (Item[])Utils.CopyArray(Item, new Item[LNrFound]);
                 clsItemList list = frmRes.ResultList;
 
                 // The first five captions of the source list are reused as headers. Columns 1 to 4
@@ -198,7 +198,7 @@ namespace ExpSuite {
                     // The float divisor forces a fractional division. For example, 7 correct of 9
                     // items gives 77.8. Commas are then turned into dots so the decimal separator
                     // does not depend on the locale.
-                    list[i, 7] = Strings.Replace(Support.Format((float)(Item[i].lCorrect / (float)Item[i].lNr * 100), "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
+                    list[i, 7] = Strings.Replace(Support.Format(Item[i].lCorrect / (float)Item[i].lNr * 100, "0.0"), ",", ".", 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
                 }
                 frmRes.Text = "Percentage Correct";
                 frmRes.PostFix = "correct";
